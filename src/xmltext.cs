@@ -1,0 +1,28 @@
+using UnityEngine;
+using System;
+using System.Security;
+using Mono.Xml;
+
+public class xmltext : MonoBehaviour 
+{
+	public class XmlLorder 
+	{
+		public void Read() 
+		{
+			SecurityParser sp = new SecurityParser ();
+			string url = "test";
+
+			// Resources.Load returns null when no "test" asset exists under a Resources folder,
+			// and ToString then throws.
+			sp.LoadXml (Resources.Load(url).ToString ());
+			SecurityElement xml = sp.ToXml ();
+			foreach (SecurityElement se in xml.Children) 
+			{
+				string wave = se.Attribute ("wave");
+				string level = se.Attribute ("level");
+				string name = se.Attribute ("name");
+				Debug.Log ("wave:" + wave + " level:" + level + " name:"+ name);
+			}
+		}
+	}		
+}
