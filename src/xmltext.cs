@@ -5,6 +5,11 @@ using Mono.Xml;
 
 public class xmltext : MonoBehaviour 
 {
+	void Start ()
+	{
+		new XmlLorder ().Read ();
+	}
+
 	public class XmlLorder 
 	{
 		public void Read() 
@@ -12,8 +17,6 @@ public class xmltext : MonoBehaviour
 			SecurityParser sp = new SecurityParser ();
 			string url = "test";
 
-			// Resources.Load returns null when no "test" asset exists under a Resources folder,
-			// and ToString then throws.
 			sp.LoadXml (Resources.Load(url).ToString ());
 			SecurityElement xml = sp.ToXml ();
 			foreach (SecurityElement se in xml.Children) 

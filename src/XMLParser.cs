@@ -1,0 +1,9 @@
+using System.Xml.Linq;
+
+public class XMLParser
+{
+	public XMLNode Parse(string text)
+	{
+		return new XMLNode(XDocument.Parse(text));
+	}
+}
