@@ -23,16 +23,14 @@ public class QuizLoader : MonoBehaviour
 		string text = textfil.text;	//xml檔內容(字串)
 		XMLParser x=new XMLParser();//XMLParser類別元件
 		XMLNode xmlN=x.Parse(text);//XMLNode類別元件，使用Parse解析xml檔
-		// Table 0 holds the total set count; questions are read from TableIndex, which starts at
-		// 1.
+		// Table 0 holds the total set count; questions are read from TableIndex, which starts at 1.
 		zongshu = xmlN.GetValue("recipe>0>table>"+0+">@zongshu");
 		Debug.Log(zongshu);
 	}
 
 	void Update () 
 	{
-		// Set TableIndex before raising this flag; the next frame fills every field from that
-		// table.
+		// Set TableIndex before raising this flag; the next frame fills every field from that table.
 		if(LoadPending==true)
 		{
 			string text = textfil.text;	//xml檔內容(字串)
