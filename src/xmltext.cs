@@ -7,10 +7,10 @@ public class xmltext : MonoBehaviour
 {
 	void Start ()
 	{
-		new XmlLorder ().Read ();
+		new XmlLoader ().Read ();
 	}
 
-	public class XmlLorder 
+	public class XmlLoader 
 	{
 		public void Read() 
 		{
